@@ -21,9 +21,10 @@ namespace PELDEBEX.ServerCluster.Server.Config.Example
 
             StringWriter writer = new StringWriter();
             new XmlSerializer(typeof(ApplicationServerConfiguration)).Serialize(writer, config);
-            Console.WriteLine(writer.ToString());
+            string xml = writer.ToString();
+            Console.WriteLine(xml);
 
-            ServerConfig entry = new ServerConfig { ServerType = ServerType.Application, HostName = "localhost", ConfigXml = writer.ToString() };
+            ServerConfig entry = new ServerConfig { ServerType = ServerType.Application, HostName = "localhost", ConfigXml = xml };
             ConfigurationItem item = new ConfigurationItem(entry);
             Console.WriteLine(item.ServerTypeFriendlyName + " (" + item.ServerTypeAbbr + ")");
         }
