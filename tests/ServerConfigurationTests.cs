@@ -6,7 +6,7 @@ namespace PELDEBEX.ServerCluster.Server.Config.Tests
     using Xunit;
 
     /// <summary>
-    /// Tests of the server configuration classes, one per job
+    /// Tests of the server configuration classes
     /// </summary>
     public class ServerConfigurationTests
     {
